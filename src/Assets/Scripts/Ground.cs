@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class Ground : MonoBehaviour
 {
+    public GameObject _groundSprite;
+    const int BLOCK_NUM = 22;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -9,6 +9,9 @@ enum MoveDir
 }
 public partial class Player : MonoBehaviour
 {
+    float speed;
+    int status = 10 * -1;
+
     // Start is called before the first frame update
     void Start()
     {
