@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public enum KeyCode { UpArrow, DownArrow, RightArrow, LeftArrow }
     public static class Input { public static KeyCode? held; public static bool GetKey(KeyCode key) => held == key; }
-    public record struct Vector2(float x, float y) { public static Vector2 zero => new(0, 0); }
+    public record struct Vector2(float x, float y);
     public record struct Vector3(float x, float y, float z);
     public struct Quaternion { public static Quaternion identity; }
     public class Rigidbody2D { public Vector2 velocity; }

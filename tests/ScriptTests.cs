@@ -17,13 +17,13 @@ public class ScriptTests
     public void PlayerMovesWithArrowKeysAndStopsWithNone()
     {
         var player = new Player();
-        player.components.Add(new Rigidbody2D());
+        player.components.Add(new Rigidbody2D { velocity = new(0, -3) });
         player.SendMessage("Start");
         foreach (var (key, x) in new (KeyCode?, float)[] { (null, 0), (KeyCode.RightArrow, 5), (KeyCode.UpArrow, 5), (KeyCode.LeftArrow, -5) })
         {
             Input.held = key;
             player.SendMessage("Update");
-            Assert.AreEqual(x, player.GetComponent<Rigidbody2D>().velocity.x);
+            Assert.AreEqual(new Vector2(x, -3), player.GetComponent<Rigidbody2D>().velocity);
         }
     }
 }

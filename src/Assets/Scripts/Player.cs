@@ -51,7 +51,7 @@ public partial class Player : MonoBehaviour
                 break;
             default:
                 status = 10 * -1;
-                GetComponent<Rigidbody2D>().velocity = Vector2.zero;
+                GetComponent<Rigidbody2D>().velocity = new Vector2(0, GetComponent<Rigidbody2D>().velocity.y);
                 break;
         }
     }
