@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Ground : MonoBehaviour
+public class Ground : MonoBehaviour
 {
     public GameObject _groundSprite;
     const int BLOCK_NUM = 22;

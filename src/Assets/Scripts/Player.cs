@@ -7,7 +7,7 @@ enum MoveDir
     Up,
     Down
 }
-public partial class Player : MonoBehaviour
+public class Player : MonoBehaviour
 {
     float speed;
     int status = 10 * -1;
